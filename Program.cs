@@ -1,4 +1,4 @@
-// Unity's part: the scene gets its messages, 50 frames a second.
+// Unity's part: 50 frames a second.
 using UnityEngine;
 MonoBehaviour[] scene = [new LoadManager{ timeToWait = 2 }, new Credit{ twitterLink = "https://twitter.com/" }, new Piano()];
 foreach(var message in new[]{ "Awake", "Start" }) foreach(var b in scene) b.SendMessage(message);

@@ -8,6 +8,7 @@ public class Piano : MonoBehaviour{
 	FMOD.Studio.ParameterInstance pianoParam;
 
 	Animator anim;
+	bool keyDown;
 
 	void Awake(){
 		anim = GetComponent<Animator>();
@@ -20,6 +21,8 @@ public class Piano : MonoBehaviour{
 
   // Update is called once per frame
   void Update(){
+			// Escape is excluded so quitting never also plays a note.
+			keyDown |= Input.anyKeyDown && !Input.GetKeyDown(KeyCode.Escape);
 			Exit();
     }
 
@@ -34,8 +37,8 @@ public class Piano : MonoBehaviour{
 		}
 
 	void PlayNote(){
-		// Escape is excluded so quitting never also plays a note.
-		if(Input.anyKeyDown && !Input.GetKeyDown(KeyCode.Escape)){
+		if(keyDown){
+				keyDown = false;
 				pianoParam.setValue(1);
 				anim.SetBool("Playing", true);
 				}

@@ -8,11 +8,11 @@ public class Tests{
 		var piano = new Piano();
 		piano.SendMessage("Awake");
 		piano.SendMessage("Start");
-		for(int step = 0; step < 58; step++){
+		for(int step = 0; step < 59; step++){
 			Input.key = step == 0 ? (KeyCode)'A' : step == 57 ? KeyCode.Escape : 0;
-			piano.SendMessage("FixedUpdate");
+			if(step > 0) piano.SendMessage("FixedUpdate");
 			piano.SendMessage("Update");
-			if(step == 54) Assert.AreEqual("Playing True\n", output.ToString());
+			if(step == 55) Assert.AreEqual("Playing True\n", output.ToString());
 		}
 		Assert.AreEqual("Playing True\nPlaying False\n", output.ToString());
 		Assert.IsFalse(Application.isPlaying);
